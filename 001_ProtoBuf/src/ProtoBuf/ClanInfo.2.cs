@@ -238,6 +238,50 @@ namespace ProtoBuf
             private static readonly nint NativeMethodInfoPtr_InspectUids_Public_Void_UidInspector_1_UInt64_0;
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             
+            /// <summary>
+            /// Resolves the native class as a nested type of ClanInfo, like Member's static constructor.
+            /// </summary>
+            static Invite()
+            {
+                Il2CppClassPointerStore<Invite>.NativeClassPtr = (IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ClanInfo>.NativeClassPtr, "Invite"));
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invite>.NativeClassPtr);
+                NativeFieldInfoPtr_steamId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Invite>.NativeClassPtr, "steamId");
+                NativeFieldInfoPtr_recruiter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Invite>.NativeClassPtr, "recruiter");
+                NativeFieldInfoPtr_timestamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Invite>.NativeClassPtr, "timestamp");
+                NativeFieldInfoPtr_ShouldPool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Invite>.NativeClassPtr, "ShouldPool");
+                NativeFieldInfoPtr__disposed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Invite>.NativeClassPtr, "_disposed");
+                // Invite's tokens follow Member's run, in the same declaration order.
+                NativeMethodInfoPtr_ResetToPool_Public_Static_Void_Invite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100672996);
+                NativeMethodInfoPtr_ResetToPool_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100672997);
+                NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100672998);
+                NativeMethodInfoPtr_EnterPool_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100672999);
+                NativeMethodInfoPtr_LeavePool_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673000);
+                NativeMethodInfoPtr_CopyTo_Public_Void_Invite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673001);
+                NativeMethodInfoPtr_Copy_Public_Invite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673002);
+                NativeMethodInfoPtr_Deserialize_Public_Static_Invite_Stream_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673003);
+                NativeMethodInfoPtr_DeserializeLengthDelimited_Public_Static_Invite_Stream_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673004);
+                NativeMethodInfoPtr_DeserializeLength_Public_Static_Invite_Stream_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673005);
+                NativeMethodInfoPtr_Deserialize_Public_Static_Invite_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673006);
+                NativeMethodInfoPtr_FromProto_Public_Void_Stream_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673007);
+                NativeMethodInfoPtr_WriteToStream_Public_Virtual_New_Void_Stream_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673008);
+                NativeMethodInfoPtr_WriteToStreamDelta_Public_Virtual_New_Void_Stream_Invite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673009);
+                NativeMethodInfoPtr_ReadFromStream_Public_Virtual_New_Void_Stream_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673010);
+                NativeMethodInfoPtr_Deserialize_Public_Static_Invite_Il2CppStructArray_1_Byte_Invite_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673011);
+                NativeMethodInfoPtr_Deserialize_Public_Static_Invite_Stream_Invite_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673012);
+                NativeMethodInfoPtr_DeserializeLengthDelimited_Public_Static_Invite_Stream_Invite_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673013);
+                NativeMethodInfoPtr_DeserializeLength_Public_Static_Invite_Stream_Int32_Invite_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673014);
+                NativeMethodInfoPtr_SerializeDelta_Public_Static_Void_Stream_Invite_Invite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673015);
+                NativeMethodInfoPtr_Serialize_Public_Static_Void_Stream_Invite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673016);
+                NativeMethodInfoPtr_ToProtoBytes_Public_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673017);
+                NativeMethodInfoPtr_ToProto_Public_Void_Stream_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673018);
+                NativeMethodInfoPtr_SerializeToBytes_Public_Static_Il2CppStructArray_1_Byte_Invite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673019);
+                NativeMethodInfoPtr_SerializeLengthDelimited_Public_Static_Void_Stream_Invite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673020);
+                NativeMethodInfoPtr_InspectUids_Public_Void_UidInspector_1_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673021);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invite>.NativeClassPtr, 100673022);
+            }
+
+            public Invite(IntPtr pointer) : base(pointer) { }
+
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2842523, XrefRangeEnd = 2842529, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe void ResetToPool(Invite instance)

@@ -1,6 +1,5 @@
 using System;
 using ProtoBuf;
-using Facepunch;
 using UnityEngine;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
@@ -10,8 +9,102 @@ namespace ProtoBuf;
 
 public partial class ClanInfo : Il2CppSystem.Object
 {
+	static ClanInfo()
+	{
+		// Role, Member and Invite look their nested classes up through this pointer, so it must be
+		// stored before any of them is first used.
+		Il2CppClassPointerStore<ClanInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rust.Data.dll", "ProtoBuf", "ClanInfo");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ClanInfo>.NativeClassPtr);
+	}
+
+	public ClanInfo(nint pointer) : base(pointer)
+	{
+	}
+
 	public partial class Role : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr_roleId;
+
+		private static readonly nint NativeFieldInfoPtr_rank;
+
+		private static readonly nint NativeFieldInfoPtr_name;
+
+		private static readonly nint NativeFieldInfoPtr_canSetMotd;
+
+		private static readonly nint NativeFieldInfoPtr_canSetLogo;
+
+		private static readonly nint NativeFieldInfoPtr_canInvite;
+
+		private static readonly nint NativeFieldInfoPtr_canKick;
+
+		private static readonly nint NativeFieldInfoPtr_canPromote;
+
+		private static readonly nint NativeFieldInfoPtr_canDemote;
+
+		private static readonly nint NativeFieldInfoPtr_canSetPlayerNotes;
+
+		private static readonly nint NativeFieldInfoPtr_canAccessLogs;
+
+		private static readonly nint NativeFieldInfoPtr_canAccessScoreEvents;
+
+		private static readonly nint NativeFieldInfoPtr_ShouldPool;
+
+		private static readonly nint NativeFieldInfoPtr__disposed;
+
+		private static readonly nint NativeMethodInfoPtr_ResetToPool_Public_Static_Void_Role_0;
+
+		private static readonly nint NativeMethodInfoPtr_ResetToPool_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_EnterPool_Public_Virtual_New_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_LeavePool_Public_Virtual_New_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_CopyTo_Public_Void_Role_0;
+
+		private static readonly nint NativeMethodInfoPtr_Copy_Public_Role_0;
+
+		private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Static_Role_Stream_0;
+
+		private static readonly nint NativeMethodInfoPtr_DeserializeLengthDelimited_Public_Static_Role_Stream_0;
+
+		private static readonly nint NativeMethodInfoPtr_DeserializeLength_Public_Static_Role_Stream_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Static_Role_Il2CppStructArray_1_Byte_0;
+
+		private static readonly nint NativeMethodInfoPtr_FromProto_Public_Void_Stream_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_WriteToStream_Public_Virtual_New_Void_Stream_0;
+
+		private static readonly nint NativeMethodInfoPtr_WriteToStreamDelta_Public_Virtual_New_Void_Stream_Role_0;
+
+		private static readonly nint NativeMethodInfoPtr_ReadFromStream_Public_Virtual_New_Void_Stream_Int32_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Static_Role_Il2CppStructArray_1_Byte_Role_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Static_Role_Stream_Role_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_DeserializeLengthDelimited_Public_Static_Role_Stream_Role_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_DeserializeLength_Public_Static_Role_Stream_Int32_Role_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_SerializeDelta_Public_Static_Void_Stream_Role_Role_0;
+
+		private static readonly nint NativeMethodInfoPtr_Serialize_Public_Static_Void_Stream_Role_0;
+
+		private static readonly nint NativeMethodInfoPtr_ToProtoBytes_Public_Il2CppStructArray_1_Byte_0;
+
+		private static readonly nint NativeMethodInfoPtr_ToProto_Public_Void_Stream_0;
+
+		private static readonly nint NativeMethodInfoPtr_SerializeToBytes_Public_Static_Il2CppStructArray_1_Byte_Role_0;
+
+		private static readonly nint NativeMethodInfoPtr_SerializeLengthDelimited_Public_Static_Void_Stream_Role_0;
+
+		private static readonly nint NativeMethodInfoPtr_InspectUids_Public_Void_UidInspector_1_UInt64_0;
+
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static Role()
 		{
 			// The nested class pointer is looked up through ClanInfo's pointer, so ClanInfo's

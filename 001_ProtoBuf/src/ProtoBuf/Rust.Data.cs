@@ -10,14 +10,6 @@ namespace ProtoBuf
     {
         public partial class Invite : Il2CppSystem.Object
         {
-            /// <summary>
-            /// Native field handles, one per wrapped field; every accessor below resolves its byte
-            /// offset from these at each call, so they must be set before any property is touched.
-            /// </summary>
-            private static readonly System.IntPtr NativeFieldInfoPtr_recruiter;
-            private static readonly System.IntPtr NativeFieldInfoPtr_timestamp;
-            private static readonly System.IntPtr NativeFieldInfoPtr_ShouldPool;
-            private static readonly System.IntPtr NativeFieldInfoPtr__disposed;
             public unsafe ulong recruiter
             {
                 get

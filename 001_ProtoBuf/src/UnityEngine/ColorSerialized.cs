@@ -1,6 +1,4 @@
 using System;
-using Facepunch;
-using Facepunch.Nexus;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 

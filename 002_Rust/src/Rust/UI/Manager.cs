@@ -38,7 +38,7 @@ public abstract class Manager : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePrefab_Internal_Static_GameObject_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePrefab_Internal_Static_GameObject_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero native result maps to null instead of a wrapper.
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(intPtr2) : null;
@@ -51,7 +51,7 @@ public abstract class Manager : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(prefabName);
 		// The generic method needs a pointer built for T, so the per-T store is used rather than
 		// the open method pointer.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Internal_Static_T_String_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Internal_Static_T_String_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The result is wrapped as T from the native pointer.
 		return IL2CPP.PointerToValueGeneric<T>(intPtr2, returnNewGCObject: false, lowerCaseTypeName: true);
