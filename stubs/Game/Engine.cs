@@ -11,14 +11,14 @@ namespace StandIn;
 internal static unsafe class Engine
 {
 	internal static NativeClass Vector2, Vector3, Rect, Component, Transform, RectTransform, GameObject, MonoBehaviour, Canvas, UIBehaviour;
-	static NativeField gameObject, parent, children, anchorMin, anchorMax, anchoredPosition, sizeDelta, name, transform, components;
+	internal static NativeField AnchorMin, AnchorMax, AnchoredPosition, SizeDelta;
+	static NativeField gameObject, parent, children, name, transform, components;
 
 	internal static void Load()
 	{
 		const string core = "UnityEngine.CoreModule.dll";
 		Vector2 = Struct(core, "Vector2", "x", "y");
 		Vector3 = Struct(core, "Vector3", "x", "y", "z");
-		Struct(core, "Color", "r", "g", "b", "a");
 		Rect = Struct(core, "Rect", "m_XMin", "m_YMin", "m_Width", "m_Height");
 		Component = Domain.Define(core, "UnityEngine", "Component", Domain.Object);
 		gameObject = Component.Field("m_GameObject", Domain.Object);
@@ -26,10 +26,10 @@ internal static unsafe class Engine
 		parent = Transform.Field("m_Parent", Transform);
 		children = Transform.Field("m_Children", Domain.ArrayOf(Transform));
 		RectTransform = Domain.Define(core, "UnityEngine", "RectTransform", Transform);
-		anchorMin = RectTransform.Field("m_AnchorMin", Vector2);
-		anchorMax = RectTransform.Field("m_AnchorMax", Vector2);
-		anchoredPosition = RectTransform.Field("m_AnchoredPosition", Vector2);
-		sizeDelta = RectTransform.Field("m_SizeDelta", Vector2);
+		AnchorMin = RectTransform.Field("m_AnchorMin", Vector2);
+		AnchorMax = RectTransform.Field("m_AnchorMax", Vector2);
+		AnchoredPosition = RectTransform.Field("m_AnchoredPosition", Vector2);
+		SizeDelta = RectTransform.Field("m_SizeDelta", Vector2);
 		GameObject = Domain.Define(core, "UnityEngine", "GameObject", Domain.Object);
 		name = GameObject.Field("m_Name", Domain.String);
 		transform = GameObject.Field("m_Transform", RectTransform);
@@ -98,24 +98,12 @@ internal static unsafe class Engine
 			children.Set(newParent, Domain.NewReferences(Transform, Children(newParent).Append(tx).ToList()));
 	}
 
-	internal static Vector2 Get(IntPtr tx, string field) => Field(field).Get<Vector2>(tx);
-
-	internal static void Set(IntPtr tx, string field, Vector2 value) => Field(field).Set(tx, value);
-
-	static NativeField Field(string field) => field switch
-	{
-		"anchorMin" => anchorMin,
-		"anchorMax" => anchorMax,
-		"anchoredPosition" => anchoredPosition,
-		_ => sizeDelta,
-	};
-
 	/// <summary>The parent's size scaled by the anchors' span, plus the size delta; the pivot is the centre.</summary>
 	internal static Vector2 Size(IntPtr tx)
 	{
 		IntPtr p = Parent(tx);
-		Vector2 size = sizeDelta.Get<Vector2>(tx), span = p == IntPtr.Zero ? default : Size(p);
-		Vector2 min = anchorMin.Get<Vector2>(tx), max = anchorMax.Get<Vector2>(tx);
+		Vector2 size = SizeDelta.Get<Vector2>(tx), span = p == IntPtr.Zero ? default : Size(p);
+		Vector2 min = AnchorMin.Get<Vector2>(tx), max = AnchorMax.Get<Vector2>(tx);
 		return new Vector2(span.x * (max.x - min.x) + size.x, span.y * (max.y - min.y) + size.y);
 	}
 
@@ -123,10 +111,10 @@ internal static unsafe class Engine
 	internal static Vector2 Corner(IntPtr tx)
 	{
 		IntPtr p = Parent(tx);
-		Vector2 size = Size(tx), position = anchoredPosition.Get<Vector2>(tx), origin = default, span = default;
+		Vector2 size = Size(tx), position = AnchoredPosition.Get<Vector2>(tx), origin = default, span = default;
 		if (p != IntPtr.Zero)
 			(origin, span) = (Corner(p), Size(p));
-		Vector2 min = anchorMin.Get<Vector2>(tx), max = anchorMax.Get<Vector2>(tx);
+		Vector2 min = AnchorMin.Get<Vector2>(tx), max = AnchorMax.Get<Vector2>(tx);
 		return new Vector2(origin.x + span.x * (min.x + max.x) / 2 + position.x - size.x / 2,
 			origin.y + span.y * (min.y + max.y) / 2 + position.y - size.y / 2);
 	}
@@ -135,7 +123,7 @@ internal static unsafe class Engine
 	internal static IntPtr Instantiate(IntPtr original, string suffix = "(Clone)")
 	{
 		IntPtr copy = NewGameObject(Name(original) + suffix), tx = TransformOfObject(copy), from = TransformOfObject(original);
-		foreach (var field in new[] { anchorMin, anchorMax, anchoredPosition, sizeDelta })
+		foreach (var field in new[] { AnchorMin, AnchorMax, AnchoredPosition, SizeDelta })
 			field.Set(tx, field.Get<Vector2>(from));
 		foreach (IntPtr component in Components(original))
 		{

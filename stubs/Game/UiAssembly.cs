@@ -22,9 +22,9 @@ internal static unsafe class UiAssembly
 		fitToChildren.Method(0, "DoLayout", (self, args, method) =>
 		{
 			IntPtr tx = Engine.TransformOf(self);
-			Vector2 size = Engine.Get(tx, "sizeDelta");
+			Vector2 size = Engine.SizeDelta.Get<Vector2>(tx);
 			size.y += Engine.Children(tx).Sum(child => Engine.Size(child).y) - Engine.Size(tx).y;
-			Engine.Set(tx, "sizeDelta", size);
+			Engine.SizeDelta.Set(tx, size);
 			return IntPtr.Zero;
 		}, "System.Void");
 
@@ -100,10 +100,10 @@ internal static unsafe class UiAssembly
 			throw new InvalidOperationException("The parent has no area to anchor to");
 		Vector2 origin = Engine.Corner(parent), corner = Engine.Corner(tx), size = Engine.Size(tx);
 		var min = new Vector2((corner.x - origin.x) / span.x, (corner.y - origin.y) / span.y);
-		Engine.Set(tx, "anchorMin", min);
-		Engine.Set(tx, "anchorMax", new Vector2(min.x + size.x / span.x, min.y + size.y / span.y));
-		Engine.Set(tx, "anchoredPosition", default);
-		Engine.Set(tx, "sizeDelta", default);
+		Engine.AnchorMin.Set(tx, min);
+		Engine.AnchorMax.Set(tx, new Vector2(min.x + size.x / span.x, min.y + size.y / span.y));
+		Engine.AnchoredPosition.Set(tx, default(Vector2));
+		Engine.SizeDelta.Set(tx, default(Vector2));
 		return IntPtr.Zero;
 	}
 
@@ -114,10 +114,10 @@ internal static unsafe class UiAssembly
 		Vector2 size = Engine.Size(tx), corner = Engine.Corner(tx), span = default, origin = default;
 		if (parent != IntPtr.Zero)
 			(span, origin) = (Engine.Size(parent), Engine.Corner(parent));
-		Engine.Set(tx, "anchorMin", new Vector2(1, 1));
-		Engine.Set(tx, "anchorMax", new Vector2(1, 1));
-		Engine.Set(tx, "sizeDelta", size);
-		Engine.Set(tx, "anchoredPosition", new Vector2(corner.x + size.x / 2 - origin.x - span.x, corner.y + size.y / 2 - origin.y - span.y));
+		Engine.AnchorMin.Set(tx, new Vector2(1, 1));
+		Engine.AnchorMax.Set(tx, new Vector2(1, 1));
+		Engine.SizeDelta.Set(tx, size);
+		Engine.AnchoredPosition.Set(tx, new Vector2(corner.x + size.x / 2 - origin.x - span.x, corner.y + size.y / 2 - origin.y - span.y));
 		return IntPtr.Zero;
 	}
 }

@@ -117,17 +117,11 @@ namespace Il2CppSystem.Collections.Generic
 		{
 		}
 
-		public int Count => NativeDictionary.Count(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+		public void Add(TKey key, TValue value) => NativeDictionary.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ToNative(key), ToNative(value));
 
-		public void Add(TKey key, TValue value) => NativeDictionary.Set(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ToNative(key), ToNative(value), add: true);
-
-		public TValue this[TKey key]
-		{
-			get => NativeDictionary.TryGet(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ToNative(key), out IntPtr value)
-				? (typeof(TValue) == typeof(string) ? (TValue)(object)IL2CPP.Il2CppStringToManaged(value) : IL2CPP.PointerToValueGeneric<TValue>(value, false, false))
-				: throw new System.Collections.Generic.KeyNotFoundException($"The key '{key}' was not present in the dictionary.");
-			set => NativeDictionary.Set(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ToNative(key), ToNative(value), add: false);
-		}
+		public TValue this[TKey key] => NativeDictionary.TryGet(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ToNative(key), out IntPtr value)
+			? (typeof(TValue) == typeof(string) ? (TValue)(object)IL2CPP.Il2CppStringToManaged(value) : IL2CPP.PointerToValueGeneric<TValue>(value, false, false))
+			: throw new System.Collections.Generic.KeyNotFoundException($"The key '{key}' was not present in the dictionary.");
 
 		static IntPtr ToNative<T>(T value) => value is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
 	}

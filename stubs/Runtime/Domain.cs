@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using System.Text;
 
 namespace StandIn;
 
@@ -126,8 +125,8 @@ public static unsafe class Domain
 	static readonly List<NativeClass> all = new();
 	static readonly Dictionary<NativeClass, NativeClass> arrays = new();
 
-	public static readonly NativeClass Object, Boolean, Byte, Int32, UInt32, Int64, UInt64, Single, Double, IntPtrType, String, Exception;
-	internal static readonly NativeClass RuntimeType, RuntimeMethodInfo, MulticastDelegate;
+	public static readonly NativeClass Object, Boolean, Byte, Int32, UInt32, Int64, UInt64, Single, String;
+	internal static readonly NativeClass Exception, RuntimeType, RuntimeMethodInfo, MulticastDelegate;
 	static readonly NativeField exceptionMessage, typeHandle, methodHandle, delegateTarget;
 
 	/// <summary>Loads the core library and the stand-in game before the first lookup.</summary>
@@ -145,18 +144,18 @@ public static unsafe class Domain
 		Int64 = Primitive("Int64", 8);
 		UInt64 = Primitive("UInt64", 8);
 		Single = Primitive("Single", 4);
-		Double = Primitive("Double", 8);
-		IntPtrType = Primitive("IntPtr", 8);
+		Primitive("Double", 8);
+		var pointer = Primitive("IntPtr", 8);
 		String = Define(core, "System", "String", Object);
 		Exception = Define(core, "System", "Exception", Object);
 		exceptionMessage = Exception.Field("_message", String);
 		RuntimeType = Define(core, "System", "RuntimeType", Object);
-		typeHandle = RuntimeType.Field("_impl", IntPtrType);
+		typeHandle = RuntimeType.Field("_impl", pointer);
 		RuntimeMethodInfo = Define(core, "System.Reflection", "RuntimeMethodInfo", Object);
-		methodHandle = RuntimeMethodInfo.Field("mhandle", IntPtrType);
+		methodHandle = RuntimeMethodInfo.Field("mhandle", pointer);
 		MulticastDelegate = Define(core, "System", "MulticastDelegate", Object);
 		// Holds a GC handle of the managed delegate that the native one calls.
-		delegateTarget = MulticastDelegate.Field("m_target", IntPtrType);
+		delegateTarget = MulticastDelegate.Field("m_target", pointer);
 		NativeStream.Load(core);
 		NativeDictionary.Load(core);
 		Engine.Load();

@@ -49,15 +49,8 @@ public static unsafe class IL2CPP
 		Buffer.MemoryCopy((void*)f.StaticAddress, value, f.Type.StoredSize, f.Type.StoredSize);
 	}
 
-	/// <summary>A reference field stores the object pointer it is handed; a value field copies the value.</summary>
-	public static void il2cpp_field_static_set_value(IntPtr field, void* value)
-	{
-		var f = Known(field);
-		if (f.Type.IsValueType)
-			Buffer.MemoryCopy(value, (void*)f.StaticAddress, f.Type.StoredSize, f.Type.StoredSize);
-		else
-			*(IntPtr*)f.StaticAddress = (IntPtr)value;
-	}
+	/// <summary>Stores the object pointer it is handed in the reference field, as Manager.Prefabs passes it.</summary>
+	public static void il2cpp_field_static_set_value(IntPtr field, void* value) => *(IntPtr*)Known(field).StaticAddress = (IntPtr)value;
 
 	static NativeField Known(IntPtr field) => Domain.Fields.GetValueOrDefault(field) ?? throw new MissingFieldException($"No native field has the handle 0x{field:x}");
 
@@ -79,10 +72,7 @@ public static unsafe class IL2CPP
 	public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj) =>
 		obj != null && obj.Pointer != IntPtr.Zero ? obj.Pointer : throw new NullReferenceException("The wrapper holds no native object");
 
-	public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool returnNewGCObject, bool lowerCaseTypeName)
-	{
-		if (objectPointer == IntPtr.Zero)
-			return default;
-		return typeof(T).IsValueType ? System.Runtime.InteropServices.Marshal.PtrToStructure<T>(il2cpp_object_unbox(objectPointer)) : (T)Activator.CreateInstance(typeof(T), objectPointer);
-	}
+	/// <summary>Wraps a native object through T's pointer constructor; zero gives null.</summary>
+	public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool returnNewGCObject, bool lowerCaseTypeName) =>
+		objectPointer == IntPtr.Zero ? default : (T)Activator.CreateInstance(typeof(T), objectPointer);
 }

@@ -99,8 +99,6 @@ public static class NativeDictionary
 		return -1;
 	}
 
-	public static int Count(IntPtr dictionary) => Domain.References(keys.Get<IntPtr>(dictionary)).Length;
-
 	public static bool TryGet(IntPtr dictionary, IntPtr key, out IntPtr value)
 	{
 		int i = IndexOf(dictionary, key);
@@ -108,20 +106,12 @@ public static class NativeDictionary
 		return i >= 0;
 	}
 
-	public static void Set(IntPtr dictionary, IntPtr key, IntPtr value, bool add)
+	public static void Add(IntPtr dictionary, IntPtr key, IntPtr value)
 	{
-		int i = IndexOf(dictionary, key);
-		if (i >= 0 && add)
+		if (IndexOf(dictionary, key) >= 0)
 			throw new ArgumentException("An item with the same key has already been added.");
-		var allKeys = new List<IntPtr>(Domain.References(keys.Get<IntPtr>(dictionary)));
-		var allValues = new List<IntPtr>(Domain.References(values.Get<IntPtr>(dictionary)));
-		if (i >= 0)
-			allValues[i] = value;
-		else
-		{
-			allKeys.Add(key);
-			allValues.Add(value);
-		}
+		var allKeys = new List<IntPtr>(Domain.References(keys.Get<IntPtr>(dictionary))) { key };
+		var allValues = new List<IntPtr>(Domain.References(values.Get<IntPtr>(dictionary))) { value };
 		keys.Set(dictionary, Domain.NewReferences(Domain.Object, allKeys));
 		values.Set(dictionary, Domain.NewReferences(Domain.Object, allValues));
 	}

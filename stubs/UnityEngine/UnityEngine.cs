@@ -112,26 +112,26 @@ namespace UnityEngine
 
 		public Vector2 anchorMin
 		{
-			get => Engine.Get(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nameof(anchorMin));
-			set => Engine.Set(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nameof(anchorMin), value);
+			get => Engine.AnchorMin.Get<Vector2>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+			set => Engine.AnchorMin.Set(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value);
 		}
 
 		public Vector2 anchorMax
 		{
-			get => Engine.Get(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nameof(anchorMax));
-			set => Engine.Set(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nameof(anchorMax), value);
+			get => Engine.AnchorMax.Get<Vector2>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+			set => Engine.AnchorMax.Set(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value);
 		}
 
 		public Vector2 anchoredPosition
 		{
-			get => Engine.Get(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nameof(anchoredPosition));
-			set => Engine.Set(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nameof(anchoredPosition), value);
+			get => Engine.AnchoredPosition.Get<Vector2>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+			set => Engine.AnchoredPosition.Set(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value);
 		}
 
 		public Vector2 sizeDelta
 		{
-			get => Engine.Get(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nameof(sizeDelta));
-			set => Engine.Set(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nameof(sizeDelta), value);
+			get => Engine.SizeDelta.Get<Vector2>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+			set => Engine.SizeDelta.Set(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value);
 		}
 	}
 
