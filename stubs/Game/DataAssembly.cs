@@ -10,6 +10,9 @@ namespace StandIn;
 /// <summary>A native IStreamReader over a caller's bytes and a native IStreamWriter that a caller reads back.</summary>
 public static class DataStreams
 {
+	// Reading a field of Domain loads the stand-in game before the first stream is made.
+	static DataStreams() => _ = Domain.Object;
+
 	public static IntPtr NewReader(byte[] bytes) => DataAssembly.Over(DataAssembly.Reader, bytes);
 
 	public static IntPtr NewWriter() => DataAssembly.Over(DataAssembly.Writer, Array.Empty<byte>());
