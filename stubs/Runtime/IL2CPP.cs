@@ -73,6 +73,6 @@ public static unsafe class IL2CPP
 		obj != null && obj.Pointer != IntPtr.Zero ? obj.Pointer : throw new NullReferenceException("The wrapper holds no native object");
 
 	/// <summary>Wraps a native object through T's pointer constructor; zero gives null.</summary>
-	public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool returnNewGCObject, bool lowerCaseTypeName) =>
+	public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed) =>
 		objectPointer == IntPtr.Zero ? default : (T)Activator.CreateInstance(typeof(T), objectPointer);
 }

@@ -54,7 +54,7 @@ public abstract class Manager : Il2CppSystem.Object
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Internal_Static_T_String_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The result is wrapped as T from the native pointer.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, returnNewGCObject: false, lowerCaseTypeName: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr2, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
 
 	static Manager()
