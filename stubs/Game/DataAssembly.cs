@@ -1,4 +1,4 @@
-// Plain stand-in for the game's data assembly (Rust.Data.dll): the native classes that 001_ProtoBuf
+// Plain stand-in for the game's data assembly (Rust.Data.dll): the native classes that Rust.Data
 // binds, with the fields its wrappers look up and a body, computed from the input, for each method
 // that a wrapper invokes. The runtime loads it before the first lookup.
 using System;

@@ -1,4 +1,4 @@
-// Plain stand-in for the game's UI assembly (Rust.UI.dll): the native classes that 002_Rust binds,
+// Plain stand-in for the game's UI assembly (Rust.UI.dll): the native classes that Rust.UI binds,
 // with a body, computed from the input, for each method that a wrapper invokes, working on the
 // stand-in engine's objects (StandIn.Engine). The runtime loads it before the first lookup.
 using System;
