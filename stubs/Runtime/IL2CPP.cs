@@ -10,8 +10,6 @@ namespace Il2CppInterop.Runtime;
 
 public static unsafe class IL2CPP
 {
-	public static readonly IntPtr IntPtrZero = IntPtr.Zero;
-
 	public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className) =>
 		Domain.FindClass(assemblyName, namespaze, className)?.Pointer ?? IntPtr.Zero;
 

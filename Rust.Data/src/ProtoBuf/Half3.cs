@@ -134,8 +134,8 @@ public struct Half3
 		// the native method, and any exception it raises comes back through exc.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
-		// The instance argument is IntPtrZero because the target method is static.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_Half3_Stream_0, IL2CPP.IntPtrZero, (void**)ptr, ref exc);
+		// The instance argument is IntPtr.Zero because the target method is static.
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_Half3_Stream_0, IntPtr.Zero, (void**)ptr, ref exc);
 		// The native call reports failure through exc rather than throwing, so this check must
 		// come before the result is used; without it a native exception would be lost and intPtr
 		// unboxed as if it were valid.
@@ -155,7 +155,7 @@ public struct Half3
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
 		// Same call pattern as Deserialize(Stream), but it invokes the native length-delimited
 		// variant, which reads a length prefix before the fields.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeLengthDelimited_Public_Static_Half3_Stream_0, IL2CPP.IntPtrZero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeLengthDelimited_Public_Static_Half3_Stream_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(Half3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -169,7 +169,7 @@ public struct Half3
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(buffer);
 		// The byte array is passed as its native array object, so the buffer must be an
 		// Il2CppStructArray that already exists in the native runtime, not a managed byte[].
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_Half3_Il2CppStructArray_1_Byte_0, IL2CPP.IntPtrZero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_Half3_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(Half3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
