@@ -11,7 +11,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 		 // Static call: the instance argument is zero and no argument array is passed.
 		 System.IntPtr intPtr = default;
 		 System.IntPtr* intPtr1 = null;
-		 System.IntPtr intPtr2 = intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, (System.IntPtr) 0, (void**) intPtr1, ref intPtr);
+		 System.IntPtr intPtr2 = intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
 		 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		 // The returned pointer is a boxed value, wrapped as is without unboxing or copying.
 		 return new UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData(intPtr2);
@@ -91,7 +91,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 				 Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Byte> result;
 				 // A null native reference maps to null instead of a wrapper around a zero
 				 // pointer.
-				 if (intPtr2 == (System.IntPtr) 0)
+				 if (intPtr2 == System.IntPtr.Zero)
 				 {
 					 result = null;
 				 }
@@ -122,7 +122,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 				 System.IntPtr intPtr2 = *(System.IntPtr*) intPtr;
 				 Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Byte> result;
 				 // A zero native pointer means the array is absent and yields null.
-				 if (intPtr2 == (System.IntPtr) 0)
+				 if (intPtr2 == System.IntPtr.Zero)
 				 {
 					 result = null;
 				 }

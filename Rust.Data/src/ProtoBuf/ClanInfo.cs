@@ -480,7 +480,7 @@ public partial class ClanInfo : Il2CppSystem.Object
 			*(long*)ptr = IL2CPP.Il2CppObjectBaseToPtr(instance);
 			// Null is passed as the target because the method is static; a null instance becomes a
 			// zero argument pointer, and what happens then is up to the native method.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetToPool_Public_Static_Void_Member_0, (nint)0, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetToPool_Public_Static_Void_Member_0, System.IntPtr.Zero, (void**)ptr, ref exc);
 			// Turns a native exception raised during the call into a managed exception, so
 			// failures surface here rather than being silently dropped.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -87,7 +87,7 @@ namespace UnityEngine
 			 *(System.IntPtr*) intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
 			 // A null transform is passed as a zero pointer instead of being rejected here, so any
 			 // null handling happens natively.
-			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_AnchorToCorners_Public_Static_Void_RectTransform_0, (System.IntPtr) 0, (void**) intPtr1, ref intPtr);
+			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_AnchorToCorners_Public_Static_Void_RectTransform_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
 			 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -99,7 +99,7 @@ namespace UnityEngine
 			 System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
 			 *(System.IntPtr*) intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(tx);
 			 // Static call with no instance; the transform goes through the argument array only.
-			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_AnchorTopRight_Public_Static_Void_RectTransform_0, (System.IntPtr) 0, (void**) intPtr1, ref intPtr);
+			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_AnchorTopRight_Public_Static_Void_RectTransform_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
 			 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -110,7 +110,7 @@ namespace UnityEngine
 			 System.IntPtr intPtr = default;
 			 System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
 			 *(System.IntPtr*) intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
-			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_GetScreenRect_Public_Static_Rect_RectTransform_0, (System.IntPtr) 0, (void**) intPtr1, ref intPtr);
+			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_GetScreenRect_Public_Static_Rect_RectTransform_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
 			 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			 // The Rect comes back boxed; it is unboxed and copied out by value, so later changes
 			 // to the transform do not reach the returned Rect.
@@ -124,7 +124,7 @@ namespace UnityEngine
 			 System.IntPtr intPtr = default;
 			 System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
 			 *(System.IntPtr*) intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(trans);
-			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_GetSize_Public_Static_Vector2_RectTransform_0, (System.IntPtr) 0, (void**) intPtr1, ref intPtr);
+			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_GetSize_Public_Static_Vector2_RectTransform_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
 			 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			 // Unboxes the returned Vector2 and copies it by value.
 			 return *(UnityEngine.Vector2*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -137,7 +137,7 @@ namespace UnityEngine
 			 System.IntPtr intPtr = default;
 			 System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
 			 *(System.IntPtr*) intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(trans);
-			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_GetWidth_Public_Static_Single_RectTransform_0, (System.IntPtr) 0, (void**) intPtr1, ref intPtr);
+			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_GetWidth_Public_Static_Single_RectTransform_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
 			 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			 // Unboxes the returned float; the result is a copy.
 			 return *(float*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -150,7 +150,7 @@ namespace UnityEngine
 			 System.IntPtr intPtr = default;
 			 System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
 			 *(System.IntPtr*) intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(trans);
-			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_GetHeight_Public_Static_Single_RectTransform_0, (System.IntPtr) 0, (void**) intPtr1, ref intPtr);
+			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_GetHeight_Public_Static_Single_RectTransform_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
 			 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			 // Unboxes the returned float.
 			 return *(float*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -165,7 +165,7 @@ namespace UnityEngine
 			 *(System.IntPtr*) intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(trans);
 			 // Triggers layout natively on this transform; any exception it throws surfaces on the
 			 // next line.
-			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_DoAutoLayout_Public_Static_Void_RectTransform_0, (System.IntPtr) 0, (void**) intPtr1, ref intPtr);
+			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_DoAutoLayout_Public_Static_Void_RectTransform_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
 			 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
