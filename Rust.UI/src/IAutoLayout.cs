@@ -11,10 +11,9 @@ public class IAutoLayout : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 	{
 		 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		 System.IntPtr intPtr = default;
-		 System.IntPtr* intPtr1 = null;
 		 // The method is resolved through the object's virtual table, so the implementing class's
 		 // override runs rather than the interface slot itself.
-		 System.IntPtr intPtr2 = intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IAutoLayout.NativeMethodInfoPtr_DoLayout_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, ref intPtr);
+		 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IAutoLayout.NativeMethodInfoPtr_DoLayout_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		 // A managed exception thrown natively comes back through the exception slot and is only
 		 // surfaced here; skipping this call would swallow it.
 		 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

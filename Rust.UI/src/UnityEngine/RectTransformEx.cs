@@ -84,10 +84,10 @@ namespace UnityEngine
 			 System.IntPtr intPtr = default;
 			 // One-slot argument array on the stack, holding the native pointer of the transform.
 			 System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
-			 *(System.IntPtr*) intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
+			 *intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
 			 // A null transform is passed as a zero pointer instead of being rejected here, so any
 			 // null handling happens natively.
-			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_AnchorToCorners_Public_Static_Void_RectTransform_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
+			 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_AnchorToCorners_Public_Static_Void_RectTransform_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
 			 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -97,9 +97,9 @@ namespace UnityEngine
 		{
 			 System.IntPtr intPtr = default;
 			 System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
-			 *(System.IntPtr*) intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(tx);
+			 *intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(tx);
 			 // Static call with no instance; the transform goes through the argument array only.
-			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_AnchorTopRight_Public_Static_Void_RectTransform_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
+			 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_AnchorTopRight_Public_Static_Void_RectTransform_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
 			 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -109,7 +109,7 @@ namespace UnityEngine
 		{
 			 System.IntPtr intPtr = default;
 			 System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
-			 *(System.IntPtr*) intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
+			 *intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transform);
 			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_GetScreenRect_Public_Static_Rect_RectTransform_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
 			 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			 // The Rect comes back boxed; it is unboxed and copied out by value, so later changes
@@ -123,7 +123,7 @@ namespace UnityEngine
 		{
 			 System.IntPtr intPtr = default;
 			 System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
-			 *(System.IntPtr*) intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(trans);
+			 *intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(trans);
 			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_GetSize_Public_Static_Vector2_RectTransform_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
 			 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			 // Unboxes the returned Vector2 and copies it by value.
@@ -136,7 +136,7 @@ namespace UnityEngine
 		{
 			 System.IntPtr intPtr = default;
 			 System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
-			 *(System.IntPtr*) intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(trans);
+			 *intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(trans);
 			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_GetWidth_Public_Static_Single_RectTransform_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
 			 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			 // Unboxes the returned float; the result is a copy.
@@ -149,7 +149,7 @@ namespace UnityEngine
 		{
 			 System.IntPtr intPtr = default;
 			 System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
-			 *(System.IntPtr*) intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(trans);
+			 *intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(trans);
 			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_GetHeight_Public_Static_Single_RectTransform_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
 			 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			 // Unboxes the returned float.
@@ -162,10 +162,10 @@ namespace UnityEngine
 		{
 			 System.IntPtr intPtr = default;
 			 System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
-			 *(System.IntPtr*) intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(trans);
+			 *intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(trans);
 			 // Triggers layout natively on this transform; any exception it throws surfaces on the
 			 // next line.
-			 System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_DoAutoLayout_Public_Static_Void_RectTransform_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
+			 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnityEngine.RectTransformEx.NativeMethodInfoPtr_DoAutoLayout_Public_Static_Void_RectTransform_0, System.IntPtr.Zero, (void**) intPtr1, ref intPtr);
 			 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}

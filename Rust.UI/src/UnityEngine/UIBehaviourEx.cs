@@ -43,7 +43,7 @@ public static class UIBehaviourEx
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(self);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parent);
 		// The target is static, so the instance argument is zero and the return value is ignored.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParent_Public_Static_Void_UIBehaviour_Transform_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParent_Public_Static_Void_UIBehaviour_Transform_0, IntPtr.Zero, ptr, ref intPtr);
 		// Turns a native exception reported through the exception slot into a managed throw, so
 		// callers see failures as exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -55,7 +55,7 @@ public static class UIBehaviourEx
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(self);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parent);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParent_Public_Static_Void_UIBehaviour_Canvas_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParent_Public_Static_Void_UIBehaviour_Canvas_0, IntPtr.Zero, ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -65,7 +65,7 @@ public static class UIBehaviourEx
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(self);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parent);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParent_Public_Static_Void_UIBehaviour_UIBehaviour_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParent_Public_Static_Void_UIBehaviour_UIBehaviour_0, IntPtr.Zero, ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -79,7 +79,7 @@ public static class UIBehaviourEx
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(self);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(tx);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParentRootCanvas_Public_Static_Void_UIBehaviour_Transform_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParentRootCanvas_Public_Static_Void_UIBehaviour_Transform_0, IntPtr.Zero, ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

@@ -22,7 +22,7 @@ public abstract class Manager : Il2CppSystem.Object
 		get
 		{
 			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Prefabs, (void*)(&value));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Prefabs, &value);
 			// A zero native field maps to null rather than a wrapper.
 			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, GameObject>>(value) : null;
 		}
@@ -38,7 +38,7 @@ public abstract class Manager : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePrefab_Internal_Static_GameObject_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePrefab_Internal_Static_GameObject_String_0, IntPtr.Zero, ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero native result maps to null instead of a wrapper.
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(intPtr2) : null;
@@ -51,7 +51,7 @@ public abstract class Manager : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(prefabName);
 		// The generic method needs a pointer built for T, so the per-T store is used rather than
 		// the open method pointer.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Internal_Static_T_String_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Internal_Static_T_String_0<T>.Pointer, IntPtr.Zero, ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The result is wrapped as T from the native pointer.
 		return IL2CPP.PointerToValueGeneric<T>(intPtr2, isFieldPointer: false, valueTypeWouldBeBoxed: true);
