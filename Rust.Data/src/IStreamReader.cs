@@ -29,7 +29,7 @@ public class IStreamReader : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Value-type results come back boxed. Unboxing yields a pointer to the payload, and the
 		// read width must match the native return type exactly, here one byte.
-		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -41,7 +41,7 @@ public class IStreamReader : Il2CppObjectBase
 		// and the same holds for the other fixed-size readers.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IStreamReader.NativeMethodInfoPtr_UInt16_Public_Abstract_Virtual_New_UInt16_0), base.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(ushort*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(ushort*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -51,7 +51,7 @@ public class IStreamReader : Il2CppObjectBase
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IStreamReader.NativeMethodInfoPtr_UInt32_Public_Abstract_Virtual_New_UInt32_0), base.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -61,7 +61,7 @@ public class IStreamReader : Il2CppObjectBase
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IStreamReader.NativeMethodInfoPtr_UInt64_Public_Abstract_Virtual_New_UInt64_0), base.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(ulong*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -71,7 +71,7 @@ public class IStreamReader : Il2CppObjectBase
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IStreamReader.NativeMethodInfoPtr_Int8_Public_Abstract_Virtual_New_SByte_0), base.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(sbyte*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -81,7 +81,7 @@ public class IStreamReader : Il2CppObjectBase
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IStreamReader.NativeMethodInfoPtr_Int16_Public_Abstract_Virtual_New_Int16_0), base.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(short*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(short*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -91,7 +91,7 @@ public class IStreamReader : Il2CppObjectBase
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IStreamReader.NativeMethodInfoPtr_Int32_Public_Abstract_Virtual_New_Int32_0), base.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -101,7 +101,7 @@ public class IStreamReader : Il2CppObjectBase
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IStreamReader.NativeMethodInfoPtr_Int64_Public_Abstract_Virtual_New_Int64_0), base.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(long*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(long*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -114,7 +114,7 @@ public class IStreamReader : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Reads the native boolean through a one-byte bool pointer, so it relies on the native
 		// value occupying exactly one byte.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -124,7 +124,7 @@ public class IStreamReader : Il2CppObjectBase
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IStreamReader.NativeMethodInfoPtr_Float_Public_Abstract_Virtual_New_Single_0), base.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -134,7 +134,7 @@ public class IStreamReader : Il2CppObjectBase
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IStreamReader.NativeMethodInfoPtr_Double_Public_Abstract_Virtual_New_Double_0), base.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -146,7 +146,7 @@ public class IStreamReader : Il2CppObjectBase
 		// comes back, so the caller cannot tell how many bytes were consumed.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IStreamReader.NativeMethodInfoPtr_VarUInt32_Public_Abstract_Virtual_New_UInt32_0), base.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	/// <summary>

@@ -52,7 +52,7 @@ public struct ItemContainerId
 			ItemContainerId result;
 			// The native static is copied straight into result's bytes, which relies on the
 			// matching 8-byte layout. Each read copies it again.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Invalid, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Invalid, &result);
 			return result;
 		}
 	}

@@ -103,12 +103,11 @@ namespace ProtoBuf
                 // the native method decides how to treat it.
                 var __stackptr_instance = IL2CPP.Il2CppObjectBaseToPtr(instance);
                 var __args = stackalloc void*[1];
-                var __retval = IntPtr.Zero;
                 var __exception = IntPtr.Zero;
                 *(__args + 0) = (void*) __stackptr_instance;
                 // A static method is invoked with a zero target object; the single argument slot
                 // carries the instance pointer.
-                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetToPool_Public_Static_Void_Invite_0, IntPtr.Zero, (void**) __args, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetToPool_Public_Static_Void_Invite_0, IntPtr.Zero, __args, ref __exception);
                 // Turns any exception raised inside the native call into a managed exception, so
                 // native failures surface here rather than being silently dropped.
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -123,9 +122,8 @@ namespace ProtoBuf
                 // invoke.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __params = stackalloc void*[0];
-                var __retval = IntPtr.Zero;
                 var __exception = IntPtr.Zero;
-                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetToPool_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetToPool_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
             
@@ -135,12 +133,11 @@ namespace ProtoBuf
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __params = stackalloc void*[0];
-                var __retval = IntPtr.Zero;
                 var __exception = IntPtr.Zero;
                 // The virtual slot is resolved against the runtime type of this object, so a
                 // native subclass that overrides Dispose has its override called, not the base
                 // method.
-                __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 
@@ -149,11 +146,10 @@ namespace ProtoBuf
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __params = stackalloc void*[0];
-                var __retval = IntPtr.Zero;
                 var __exception = IntPtr.Zero;
                 // Resolved virtually like Dispose, so pool entry follows the object's actual
                 // native type.
-                __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EnterPool_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EnterPool_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 
@@ -162,11 +158,10 @@ namespace ProtoBuf
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __params = stackalloc void*[0];
-                var __retval = IntPtr.Zero;
                 var __exception = IntPtr.Zero;
                 // Resolved virtually like Dispose, so pool exit follows the object's actual native
                 // type.
-                __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LeavePool_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LeavePool_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 
@@ -176,7 +171,6 @@ namespace ProtoBuf
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __args = stackalloc void*[1];
-                var __retval = IntPtr.Zero;
                 var __exception = IntPtr.Zero;
                 // The target may be null; a zero pointer is passed through and any failure comes
                 // back as a raised native exception.
@@ -184,7 +178,7 @@ namespace ProtoBuf
                 *(__args + 0) = (void*) __stackptr_instance;
                 // Copies this invite's native fields into the given instance; the argument
                 // receives the data and this object is unchanged.
-                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyTo_Public_Void_Invite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyTo_Public_Void_Invite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
             
@@ -197,7 +191,7 @@ namespace ProtoBuf
                 var __retval = IntPtr.Zero;
                 var __exception = IntPtr.Zero;
                 // The returned pointer is a native object produced by the native Copy method.
-                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_Invite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_Invite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // A zero pointer maps to null; otherwise the object pool returns a managed wrapper
                 // for the native object at that address.

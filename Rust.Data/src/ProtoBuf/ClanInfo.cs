@@ -477,10 +477,10 @@ public partial class ClanInfo : Il2CppSystem.Object
 			// One stack slot holds the single argument; a static method's arguments are passed as
 			// an array of pointers.
 			void** ptr = stackalloc void*[1];
-			*(long*)ptr = IL2CPP.Il2CppObjectBaseToPtr(instance);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(instance);
 			// Null is passed as the target because the method is static; a null instance becomes a
 			// zero argument pointer, and what happens then is up to the native method.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetToPool_Public_Static_Void_Member_0, System.IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetToPool_Public_Static_Void_Member_0, System.IntPtr.Zero, ptr, ref exc);
 			// Turns a native exception raised during the call into a managed exception, so
 			// failures surface here rather than being silently dropped.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

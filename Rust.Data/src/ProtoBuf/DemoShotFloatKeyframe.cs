@@ -98,7 +98,7 @@ public struct DemoShotFloatKeyframe
 		// The runtime returns the struct boxed; unboxing yields a pointer into that box, and
 		// dereferencing copies the 8-byte value out, so the result does not depend on the box
 		// staying alive.
-		return *(DemoShotFloatKeyframe*)(void*)IL2CPP.il2cpp_object_unbox(num);
+		return *(DemoShotFloatKeyframe*)IL2CPP.il2cpp_object_unbox(num);
 	}
 
 	[CallerCount(0)]
@@ -112,7 +112,7 @@ public struct DemoShotFloatKeyframe
 		// length prefix before the keyframe fields.
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeLengthDelimited_Public_Static_DemoShotFloatKeyframe_Stream_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(DemoShotFloatKeyframe*)(void*)IL2CPP.il2cpp_object_unbox(num);
+		return *(DemoShotFloatKeyframe*)IL2CPP.il2cpp_object_unbox(num);
 	}
 
 	[CallerCount(0)]
@@ -126,7 +126,7 @@ public struct DemoShotFloatKeyframe
 		// build an Il2CppStructArray first.
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_DemoShotFloatKeyframe_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(DemoShotFloatKeyframe*)(void*)IL2CPP.il2cpp_object_unbox(num);
+		return *(DemoShotFloatKeyframe*)IL2CPP.il2cpp_object_unbox(num);
 	}
 
 	static DemoShotFloatKeyframe()

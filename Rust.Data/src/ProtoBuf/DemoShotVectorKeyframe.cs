@@ -54,7 +54,7 @@ namespace ProtoBuf
             ptrPtr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
             System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_DemoShotVectorKeyframe_Stream_0, IntPtr.Zero, ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(DemoShotVectorKeyframe*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(DemoShotVectorKeyframe*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         [CallerCount(0)]
@@ -66,7 +66,7 @@ namespace ProtoBuf
             ptrPtr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
             System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeLengthDelimited_Public_Static_DemoShotVectorKeyframe_Stream_0, IntPtr.Zero, ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(DemoShotVectorKeyframe*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(DemoShotVectorKeyframe*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         [CallerCount(0)]
@@ -78,7 +78,7 @@ namespace ProtoBuf
             ptrPtr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(buffer);
             System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_DemoShotVectorKeyframe_Il2CppStructArray_1_Byte_0, IntPtr.Zero, ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(DemoShotVectorKeyframe*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(DemoShotVectorKeyframe*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         static DemoShotVectorKeyframe()

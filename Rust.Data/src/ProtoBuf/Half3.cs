@@ -143,7 +143,7 @@ public struct Half3
 		// The native method returns the struct boxed, so the pointer is unboxed and its 12 bytes
 		// copied into a managed Half3. This runs only after the exception check, so a failed call
 		// never reaches the unbox.
-		return *(Half3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(Half3*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -157,7 +157,7 @@ public struct Half3
 		// variant, which reads a length prefix before the fields.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeLengthDelimited_Public_Static_Half3_Stream_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(Half3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(Half3*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -171,6 +171,6 @@ public struct Half3
 		// Il2CppStructArray that already exists in the native runtime, not a managed byte[].
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_Half3_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(Half3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(Half3*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 }

@@ -109,7 +109,7 @@ public struct VectorData
 		// The native call returns a boxed value type. Unboxing yields a pointer to its 12 bytes,
 		// which are copied out here by value, so the result is read with this struct's own field
 		// layout.
-		return *(VectorData*)(void*)IL2CPP.il2cpp_object_unbox(num);
+		return *(VectorData*)IL2CPP.il2cpp_object_unbox(num);
 	}
 
 	[CallerCount(0)]
@@ -123,7 +123,7 @@ public struct VectorData
 		// itself. Calling it on data without that prefix reads the wrong bytes.
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeLengthDelimited_Public_Static_VectorData_Stream_0, IntPtr.Zero, (void**)obj, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(VectorData*)(void*)IL2CPP.il2cpp_object_unbox(num);
+		return *(VectorData*)IL2CPP.il2cpp_object_unbox(num);
 	}
 
 	[CallerCount(0)]
@@ -137,7 +137,7 @@ public struct VectorData
 		// passed as a zero pointer, and any error it causes surfaces at the exception check.
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_VectorData_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)obj, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(VectorData*)(void*)IL2CPP.il2cpp_object_unbox(num);
+		return *(VectorData*)IL2CPP.il2cpp_object_unbox(num);
 	}
 
 	/// <summary>

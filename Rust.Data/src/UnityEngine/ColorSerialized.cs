@@ -65,8 +65,7 @@ public class ColorSerialized : Il2CppSystem.Object
 		// parameterless native constructor on it.
 		IntPtr exc = default(IntPtr);
 		// The native constructor takes no arguments, so a null argument array is passed.
-		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -51,7 +51,7 @@ public class RaySerialized : Il2CppSystem.Object
 		void** arguments = stackalloc void*[1];
 		*(nint*)(arguments) = IL2CPP.Il2CppObjectBaseToPtr(action);
 		// Native exceptions are reported through the exception out-parameter, not thrown.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityEngine.RaySerialized.NativeMethodInfoPtr_InspectUids_Public_Void_UidInspector_1_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(UnityEngine.RaySerialized.NativeMethodInfoPtr_InspectUids_Public_Void_UidInspector_1_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 		// This converts a non-zero native exception pointer into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -66,8 +66,7 @@ public class RaySerialized : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine.RaySerialized>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		void* arguments = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityEngine.RaySerialized.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(UnityEngine.RaySerialized.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -64,8 +64,7 @@ public class Vector2Serialized : Il2CppSystem.Object
 		// only then is its native constructor invoked.
 		IntPtr exc = default(IntPtr);
 		// No arguments, so a null pointer stands in for the argument array.
-		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -54,7 +54,7 @@ public class Vector3Serialized : Il2CppSystem.Object
 		*(nint*)(arguments) = IL2CPP.Il2CppObjectBaseToPtr(action);
 		// Any managed exception thrown natively comes back through the exception out-pointer, not
 		// as a C# throw. The return value stays unused because the native method returns void.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityEngine.Vector3Serialized.NativeMethodInfoPtr_InspectUids_Public_Void_UidInspector_1_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(UnityEngine.Vector3Serialized.NativeMethodInfoPtr_InspectUids_Public_Void_UidInspector_1_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 		// This must run right after the invoke so that a native failure surfaces as a managed
 		// Il2CppException instead of being silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -71,8 +71,7 @@ public class Vector3Serialized : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		// A null argument array matches the constructor's zero parameters.
-		void* arguments = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityEngine.Vector3Serialized.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(UnityEngine.Vector3Serialized.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -52,7 +52,7 @@ public class Vector4Serialized : Il2CppSystem.Object
 		void** arguments = stackalloc void*[1];
 		*(nint*)(arguments) = IL2CPP.Il2CppObjectBaseToPtr(action);
 		// Failures come back through the exception out-pointer. The void return value is ignored.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityEngine.Vector4Serialized.NativeMethodInfoPtr_InspectUids_Public_Void_UidInspector_1_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(UnityEngine.Vector4Serialized.NativeMethodInfoPtr_InspectUids_Public_Void_UidInspector_1_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 		// This turns a native exception into a managed one. It must follow the invoke directly.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -67,8 +67,7 @@ public class Vector4Serialized : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine.Vector4Serialized>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		void* arguments = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityEngine.Vector4Serialized.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(UnityEngine.Vector4Serialized.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
