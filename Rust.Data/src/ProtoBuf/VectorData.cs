@@ -98,10 +98,10 @@ public struct VectorData
 		IntPtr intPtr = default(nint);
 		// This is the one-entry argument array the invoke call expects. A reference-type argument
 		// is passed as its native object pointer.
-		IntPtr* obj = stackalloc nint[1];
-		*obj = IL2CPP.Il2CppObjectBaseToPtr(stream);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
 		// The method is static, so the instance pointer is zero.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_VectorData_Stream_0, IntPtr.Zero, (void**)obj, ref intPtr);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_VectorData_Stream_0, IntPtr.Zero, (void**)ptr, ref intPtr);
 		// The exception slot must be checked before unboxing. When the native method throws, the
 		// returned pointer has no value to read. This call turns a non-zero slot into a managed
 		// exception.
@@ -117,11 +117,11 @@ public struct VectorData
 	public unsafe static VectorData DeserializeLengthDelimited(global::Il2CppSystem.IO.Stream stream)
 	{
 		IntPtr intPtr = default(nint);
-		IntPtr* obj = stackalloc nint[1];
-		*obj = IL2CPP.Il2CppObjectBaseToPtr(stream);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
 		// The length-delimited form reads a length prefix from the stream before the vector
 		// itself. Calling it on data without that prefix reads the wrong bytes.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeLengthDelimited_Public_Static_VectorData_Stream_0, IntPtr.Zero, (void**)obj, ref intPtr);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeLengthDelimited_Public_Static_VectorData_Stream_0, IntPtr.Zero, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(VectorData*)IL2CPP.il2cpp_object_unbox(num);
 	}
@@ -131,11 +131,11 @@ public struct VectorData
 	public unsafe static VectorData Deserialize(Il2CppStructArray<byte> buffer)
 	{
 		IntPtr intPtr = default(nint);
-		IntPtr* obj = stackalloc nint[1];
-		*obj = IL2CPP.Il2CppObjectBaseToPtr(buffer);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(buffer);
 		// The whole byte buffer is handed to the native side as one array object. A null buffer is
 		// passed as a zero pointer, and any error it causes surfaces at the exception check.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_VectorData_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)obj, ref intPtr);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_VectorData_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(VectorData*)IL2CPP.il2cpp_object_unbox(num);
 	}
